@@ -1,5 +1,6 @@
 using Android.App;
 using Android.Runtime;
+using Com.Telerik.Widget.Indicators;
 using Com.Telerik.Widget.Scales;
 using Xunit;
 
@@ -13,5 +14,7 @@ namespace GaugeBindings.Tests {
 			Java.Lang.Object.GetObject<T> (JNIEnv.CreateInstance (jniClassName, signature, args), JniHandleOwnership.TransferLocalRef)!;
 
 		public static GaugeScale Scale () => Make<GaugeScale> ("com/telerik/widget/scales/GaugeScale", "(Landroid/content/Context;)V", Application.Context);
+
+		public static GaugeBarIndicator Bar () => Make<GaugeBarIndicator> ("com/telerik/widget/indicators/GaugeBarIndicator", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", Application.Context, null, 0);
 	}
 }
