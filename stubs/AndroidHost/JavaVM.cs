@@ -98,11 +98,12 @@ namespace AndroidHost {
 			return AppDomain.CurrentDomain.GetAssemblies ().Where (a => a == host || a.GetReferencedAssemblies ().Any (r => r.Name == host.GetName ().Name));
 		}
 
-		/// <summary>The Java-side class of a JNI name: the C# type of that full name.</summary>
-		internal static Type JavaClass (string jniName) =>
-			Assemblies ().Select (a => a.GetType (jniName.Replace ('/', '.'))).FirstOrDefault (t => t != null) ?? throw new TypeLoadException ($"NoClassDefFoundError: {jniName}");
+		/// <summary>The Java-side class of a JNI name: the C# type of that full name (java.lang.Object is object).</summary>
+		internal static Type JavaClass (string jniName) => jniName == "java/lang/Object" ? typeof (object)
+			: Assemblies ().Select (a => a.GetType (jniName.Replace ('/', '.'))).FirstOrDefault (t => t != null) ?? throw new TypeLoadException ($"NoClassDefFoundError: {jniName}");
 
-		static string JniName (Type type) => type == typeof (string) ? "java/lang/String" : (type.FullName ?? type.Name).Replace ('.', '/');
+		static string JniName (Type type) =>
+			type == typeof (object) ? "java/lang/Object" : type == typeof (string) ? "java/lang/String" : (type.FullName ?? type.Name).Replace ('.', '/');
 
 		static string Signature (Type type) =>
 			type == typeof (void) ? "V" : type == typeof (bool) ? "Z" : type == typeof (int) ? "I" : type == typeof (float) ? "F"
